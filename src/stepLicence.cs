@@ -1,0 +1,106 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace IxnoBex
+{
+    public partial class stepLicence : BaseLayout
+    {
+        private Form prev = null;
+        private stepSelectPackage selectPackage = null;
+        private stepAction action = null;
+
+        public stepLicence(Form prev)
+        {
+            this.prev = prev;
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Next stays disabled until the agree option changes, so the licence must be accepted
+        /// before the wizard moves on.
+        /// </summary>
+        private void stepLicence_Load(object sender, EventArgs e)
+        {
+            this.next.Enabled = false;
+            // licence.txt is opened relative to the current working directory, not the
+            // executable's folder.
+            StreamReader reader = new StreamReader(new FileStream("licence.txt", FileMode.Open));
+            // The file text goes through string.Format with no arguments, so a lone brace in the
+            // licence throws a FormatException.
+            licenceText.DocumentText = string.Format(reader.ReadToEnd());
+            reader.Close();
+        }
+
+        /// <summary>
+        /// Controller.closing stops a second confirmation once the user has already chosen to exit,
+        /// since Application.Exit raises FormClosing again.
+        /// </summary>
+        private void cancel_Click(object sender, EventArgs e)
+        {
+            if (Controller.closing)
+                return;
+
+            DialogResult result = MessageBox.Show("Do you really wish to cancel installing?", "Cancel Install", MessageBoxButtons.YesNo);
+            if (result == DialogResult.Yes)
+            {
+                Controller.closing = true;
+                Application.Exit();
+            }
+        }
+
+        private void back_Click(object sender, EventArgs e)
+        {
+            prev.Show();
+            this.Hide();
+        }
+
+        private void next_Click(object sender, EventArgs e)
+        {
+            // Either a recorded install key or a running BrilaVel process counts as an earlier
+            // install and routes to the uninstall/update step.
+            Microsoft.Win32.RegistryKey install = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE\\BrilaVel\\Install");
+
+            var sameNameProcs = System.Diagnostics.Process.GetProcessesByName("BrilaVel").ToList();
+
+            if (install != null || sameNameProcs.Count > 0)
+            {
+                // The next step is created once and reused, so going back and forward keeps its
+                // state.
+                if(action == null)
+                    action = new stepAction(this);
+                
+                this.Hide();
+                action.Show();
+            }
+            else
+            { 
+                if (selectPackage == null)
+                    selectPackage = new stepSelectPackage(this);
+
+                this.Hide();
+                selectPackage.Show();
+            }
+        }
+
+        /// <summary>
+        /// Fires for both checking and unchecking, so Next is never disabled again once agree has
+        /// changed.
+        /// </summary>
+        private void agree_CheckedChanged(object sender, EventArgs e)
+        {
+            this.next.Enabled = true;
+        }
+
+        /// <summary>
+        /// Closing the window goes through the same confirm-and-exit path as Cancel.
+        /// </summary>
+        private void stepLicence_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            this.cancel_Click(sender, e);
+        }
+
+
+    }
+}
