@@ -1366,4 +1366,117 @@ namespace IxnoBex.SoapServer {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:brilavel")]
+    public partial class ConfigData : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string configPathField;
+        
+        private string reserveSetting1Field;
+        
+        private string reserveSetting2Field;
+        
+        private string configPeakStartField;
+        
+        private string configPeakEndField;
+        
+        /// <remarks/>
+        public string ConfigPath {
+            get {
+                return this.configPathField;
+            }
+            set {
+                this.configPathField = value;
+                this.RaisePropertyChanged("ConfigPath");
+            }
+        }
+        
+        /// <remarks/>
+        public string ReserveSetting1 {
+            get {
+                return this.reserveSetting1Field;
+            }
+            set {
+                this.reserveSetting1Field = value;
+                this.RaisePropertyChanged("ReserveSetting1");
+            }
+        }
+        
+        /// <remarks/>
+        public string ReserveSetting2 {
+            get {
+                return this.reserveSetting2Field;
+            }
+            set {
+                this.reserveSetting2Field = value;
+                this.RaisePropertyChanged("ReserveSetting2");
+            }
+        }
+        
+        /// <remarks/>
+        public string ConfigPeakStart {
+            get {
+                return this.configPeakStartField;
+            }
+            set {
+                this.configPeakStartField = value;
+                this.RaisePropertyChanged("ConfigPeakStart");
+            }
+        }
+        
+        /// <remarks/>
+        public string ConfigPeakEnd {
+            get {
+                return this.configPeakEndField;
+            }
+            set {
+                this.configPeakEndField = value;
+                this.RaisePropertyChanged("ConfigPeakEnd");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="urn:brilavel", ConfigurationName="SoapServer.brilavelPortType")]
+    public interface brilavelPortType {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:brilavel#GetConfig", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        IxnoBex.SoapServer.ConfigData GetConfig(string clientId);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:brilavel#setupClient", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        void setupClient(string clientId, string quotePackage, string quotePackageId, string databaseFile, string imagesDirectory, string files, string startTime, string endTime);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class brilavelPortTypeClient : System.ServiceModel.ClientBase<IxnoBex.SoapServer.brilavelPortType>, IxnoBex.SoapServer.brilavelPortType {
+        
+        public brilavelPortTypeClient() {
+        }
+        
+        public IxnoBex.SoapServer.ConfigData GetConfig(string clientId) {
+            return base.Channel.GetConfig(clientId);
+        }
+        
+        public void setupClient(string clientId, string quotePackage, string quotePackageId, string databaseFile, string imagesDirectory, string files, string startTime, string endTime) {
+            base.Channel.setupClient(clientId, quotePackage, quotePackageId, databaseFile, imagesDirectory, files, startTime, endTime);
+        }
+    }
 }
