@@ -48,9 +48,11 @@ namespace IxnoBex
                 switch (excludeItems[i].Replace("\"", "").ToUpper())
                 {
                     case "C":
+                    case ".C%":
                         checkBoxC.Checked = true;
                         continue;
                     case "W":
+                    case ".W%":
                         checkboxW.Checked = true;
                         continue;
                     default:

@@ -10,7 +10,7 @@ using IxnoBex.SoapServer;
 
 namespace BrilaVelService
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, IncludeExceptionDetailInFaults = true)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, IncludeExceptionDetailInFaults = true, UseSynchronizationContext = false)]
     public class ClientSettingsService : brilavelPortType
     {
         // Field order of a line in the data file.

@@ -1,0 +1,95 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace IxnoBex.Tests
+{
+    public class ConfigPageTests : WizardTest
+    {
+        /// <summary>
+        /// Chooses the package on the selection page and goes on to the page it opens.
+        /// </summary>
+        internal static T Choose<T>(string package) where T : Form
+        {
+            var select = Application.OpenForms.Count > 0 ? Ui.Page<stepSelectPackage>() : new stepSelectPackage(new Form());
+            select.Show();
+            Ui.Get<RadioButton>(select, package).Checked = true;
+            Ui.Click(select, "next");
+            return Ui.Page<T>();
+        }
+
+        static bool[] Checked(Form page, params string[] boxes)
+        {
+            return System.Array.ConvertAll(boxes, box => Ui.Get<CheckBox>(page, box).Checked);
+        }
+
+        static string Text(Form page, string field)
+        {
+            return Ui.Get<Control>(page, field).Text;
+        }
+
+        /// <summary>
+        /// Browses to the client's database file, which enables Next, and goes on.
+        /// </summary>
+        void BrowseAndGoOn(Dialogs dialogs, Form page)
+        {
+            dialogs.FileName = database;
+            Assert.False(Ui.Get<Button>(page, "next").Enabled);
+            Ui.Click(page, "databaseBrowse");
+            Assert.True(Ui.Get<Button>(page, "next").Enabled);
+            Ui.Click(page, "next");
+            Ui.Page<stepOutputSelection>();
+        }
+
+        [Fact]
+        public void AutoQuote_shows_the_saved_settings_and_Next_records_them()
+        {
+            Ui.Run(() =>
+            {
+                var dialogs = new Dialogs("OK");
+                var page = Choose<stepConfigAutoQuote>("autoQuote");
+                Assert.Equal(new[] { database, images, "07:30", "17:30" }, new[] { Text(page, "databaseText"), Text(page, "imagesText"), Text(page, "startTimeText"), Text(page, "endTimeText") });
+                Assert.Equal(new[] { true, false, true, false }, Checked(page, "checkBoxC", "checkboxW", "checkboxOption1", "checkboxOption2"));
+                Assert.Equal("XY", Text(page, "textOption1"));
+
+                BrowseAndGoOn(dialogs, page);
+                Assert.Equal(new[] { database, images, "07:30", "17:30", "\".C%\",\"XY\"" }, new[] { Controller.databaseFile, Controller.imagesDirectory, Controller.startTime, Controller.endTime, Controller.files });
+            });
+        }
+
+        [Fact]
+        public void PPG_shows_the_saved_part_types_and_Next_records_them()
+        {
+            SaveClient("\"PA\",\"SH\",\"XY\"");
+            Ui.Run(() =>
+            {
+                var dialogs = new Dialogs("OK");
+                var page = Choose<stepConfigPPG>("ppgBusinessManager");
+                Assert.Equal(new[] { database, images, "07:30", "17:30" }, new[] { Text(page, "databaseText"), Text(page, "imagesText"), Text(page, "startTimeText"), Text(page, "endTimeText") });
+                Assert.Equal(new[] { true, false, true, false, true, false }, Checked(page, "checkboxPA", "checkboxNG", "checkboxSH", "checkboxEX", "checkboxOption1", "checkboxOption2"));
+                Assert.Equal("XY", Text(page, "option1Text"));
+
+                BrowseAndGoOn(dialogs, page);
+                Assert.Equal(new[] { database, images, "07:30", "17:30", "\"PA\",\"SH\",\"XY\"" }, new[] { Controller.databaseFile, Controller.imagesDirectory, Controller.startTime, Controller.endTime, Controller.files });
+            });
+        }
+
+        [Fact]
+        public void AutoQuote_list_saved_through_setupClient_comes_back_into_the_same_boxes()
+        {
+            Ui.Run(() =>
+            {
+                var dialogs = new Dialogs("OK");
+                var page = Choose<stepConfigAutoQuote>("autoQuote");
+                Ui.Get<CheckBox>(page, "checkboxW").Checked = true;
+                Ui.Get<TextBox>(page, "textOption1").Text = "ZZ";
+                BrowseAndGoOn(dialogs, page);
+
+                new SoapServer.brilavelPortTypeClient().setupClient(Controller.clientId, "AutoQuote", "2", Controller.databaseFile, Controller.imagesDirectory, Controller.files, Controller.startTime, Controller.endTime);
+                var reloaded = new stepConfigAutoQuote(new Form());
+                reloaded.Show();
+                Assert.Equal(new[] { true, true, true, false }, Checked(reloaded, "checkBoxC", "checkboxW", "checkboxOption1", "checkboxOption2"));
+                Assert.Equal("ZZ", Text(reloaded, "textOption1"));
+            });
+        }
+    }
+}

@@ -1,0 +1,103 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.ServiceModel;
+using System.Windows.Forms;
+using BrilaVelService;
+using Microsoft.Win32;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace IxnoBex.Tests
+{
+    /// <summary>
+    /// What every test starts from: the program's state cleared, the program run from its own
+    /// folder with the stand-ins of stubs/, no earlier install, and the shipped client's settings
+    /// in the web-service stand-in, naming a database file and images folder that exist.
+    /// </summary>
+    public abstract class WizardTest : IDisposable
+    {
+        static readonly string tempRoot = Path.GetTempPath();
+        static readonly string programDir = AppDomain.CurrentDomain.BaseDirectory;
+
+        protected readonly string dir = Path.Combine(tempRoot, "brilavel-test-" + Guid.NewGuid().ToString("N"));
+        protected readonly string database, images, dataFile;
+        private readonly ServiceHost service;
+
+        [DllImport("__Internal")]
+        static extern int mono_runtime_set_main_args(int argc, string[] argv);
+
+        static WizardTest()
+        {
+            // InstallThread copies the Package folder beside Application.ExecutablePath, which is
+            // the program's own when it runs; under the test host it is made so.
+            mono_runtime_set_main_args(1, new[] { Path.Combine(programDir, "IxnoBex.exe") });
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(programDir, "cmd") + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+        }
+
+        protected WizardTest()
+        {
+            foreach (FieldInfo field in typeof(Controller).GetFields())
+                field.SetValue(null, field.FieldType == typeof(bool) ? (object)false : "");
+            Registry.LocalMachine.DeleteSubKeyTree("SOFTWARE\\BrilaVel", false);
+
+            Directory.CreateDirectory(dir);
+            foreach (string file in new[] { "config.txt", "licence.txt" })
+                File.Copy(Path.Combine(programDir, file), Path.Combine(dir, file));
+            Environment.CurrentDirectory = dir;
+            // uninstall.bat leaves its trace there.
+            Environment.SetEnvironmentVariable("TMPDIR", dir);
+            Controller.ReadConfig();
+
+            database = Path.Combine(dir, "quotes.mdb");
+            File.WriteAllText(database, "");
+            images = Directory.CreateDirectory(Path.Combine(dir, "images")).FullName;
+            dataFile = Path.Combine(dir, "clients.txt");
+            SaveClient("\"C\",\"XY\"");
+            service = ClientSettingsService.Open(dataFile);
+        }
+
+        protected void SaveClient(string files)
+        {
+            File.WriteAllText(dataFile, string.Join("\t", Controller.clientId, database, images, files, "07:30:00", "17:30:00", "AutoQuote", "2") + "\n");
+        }
+
+        /// <summary>
+        /// The client's line in the stand-in's data file.
+        /// </summary>
+        protected string[] StoredClient()
+        {
+            return File.ReadAllLines(dataFile).Single(l => l.StartsWith(Controller.clientId + "\t")).Split('\t');
+        }
+
+        /// <summary>
+        /// Installs as a user would: Car Quote with the client's settings, into folder.
+        /// </summary>
+        protected void Install(Dialogs dialogs, string folder)
+        {
+            dialogs.FileName = database;
+            var select = new stepSelectPackage(new Form());
+            select.Show();
+            Ui.Get<RadioButton>(select, "carQuote").Checked = true;
+            Ui.Click(select, "next");
+            var other = Ui.Page<stepOther>();
+            Ui.Click(other, "databaseBrowse");
+            Ui.Click(other, "next");
+            var output = Ui.Page<stepOutputSelection>();
+            Ui.Get<TextBox>(output, "outputText").Text = folder;
+            Ui.Click(output, "next");
+            Ui.WaitFor(() => Application.OpenForms.OfType<stepFinish>().Any(f => f.Visible));
+        }
+
+        public void Dispose()
+        {
+            service.Close();
+            Registry.LocalMachine.DeleteSubKeyTree("SOFTWARE\\BrilaVel", false);
+            Environment.CurrentDirectory = tempRoot;
+            Directory.Delete(dir, true);
+        }
+    }
+}
