@@ -25,8 +25,14 @@ namespace IxnoBex
             Application.Exit();
         }
 
+        /// <summary>
+        /// Application.Exit raises FormClosing again, and Mono's does not guard against that, so
+        /// an exit already under way returns here.
+        /// </summary>
         private void stepFinish_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (Controller.closing)
+                return;
             Controller.closing = true;
             Application.Exit();
         }

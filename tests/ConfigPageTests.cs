@@ -6,28 +6,6 @@ namespace IxnoBex.Tests
     public class ConfigPageTests : WizardTest
     {
         /// <summary>
-        /// Chooses the package on the selection page and goes on to the page it opens.
-        /// </summary>
-        internal static T Choose<T>(string package) where T : Form
-        {
-            var select = Application.OpenForms.Count > 0 ? Ui.Page<stepSelectPackage>() : new stepSelectPackage(new Form());
-            select.Show();
-            Ui.Get<RadioButton>(select, package).Checked = true;
-            Ui.Click(select, "next");
-            return Ui.Page<T>();
-        }
-
-        static bool[] Checked(Form page, params string[] boxes)
-        {
-            return System.Array.ConvertAll(boxes, box => Ui.Get<CheckBox>(page, box).Checked);
-        }
-
-        static string Text(Form page, string field)
-        {
-            return Ui.Get<Control>(page, field).Text;
-        }
-
-        /// <summary>
         /// Browses to the client's database file, which enables Next, and goes on.
         /// </summary>
         void BrowseAndGoOn(Dialogs dialogs, Form page)

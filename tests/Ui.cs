@@ -23,6 +23,8 @@ namespace IxnoBex.Tests
             Exception error = null;
             var thread = new Thread(() =>
             {
+                // As the program's start sets it.
+                WindowsFormsSynchronizationContext.AutoInstall = false;
                 try { body(); }
                 catch (Exception e) { error = e; }
                 Controller.closing = true;

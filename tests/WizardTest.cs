@@ -23,9 +23,12 @@ namespace IxnoBex.Tests
         static readonly string tempRoot = Path.GetTempPath();
         static readonly string programDir = AppDomain.CurrentDomain.BaseDirectory;
 
+        // One stand-in serves all tests; each writes the client's settings anew.
+        protected static readonly string dataFile = Path.Combine(tempRoot, "brilavel-test-clients.txt");
+        static readonly ServiceHost service = ClientSettingsService.Open(dataFile);
+
         protected readonly string dir = Path.Combine(tempRoot, "brilavel-test-" + Guid.NewGuid().ToString("N"));
-        protected readonly string database, images, dataFile;
-        private readonly ServiceHost service;
+        protected readonly string database, images;
 
         [DllImport("__Internal")]
         static extern int mono_runtime_set_main_args(int argc, string[] argv);
@@ -55,9 +58,7 @@ namespace IxnoBex.Tests
             database = Path.Combine(dir, "quotes.mdb");
             File.WriteAllText(database, "");
             images = Directory.CreateDirectory(Path.Combine(dir, "images")).FullName;
-            dataFile = Path.Combine(dir, "clients.txt");
             SaveClient("\"C\",\"XY\"");
-            service = ClientSettingsService.Open(dataFile);
         }
 
         protected void SaveClient(string files)
@@ -74,16 +75,35 @@ namespace IxnoBex.Tests
         }
 
         /// <summary>
+        /// Chooses the package on the selection page, a new one unless given, and goes on to the
+        /// page it opens.
+        /// </summary>
+        protected static T Choose<T>(string package, stepSelectPackage select = null) where T : Form
+        {
+            select = select ?? new stepSelectPackage(new Form());
+            select.Show();
+            Ui.Get<RadioButton>(select, package).Checked = true;
+            Ui.Click(select, "next");
+            return Ui.Page<T>();
+        }
+
+        protected static string Text(Form page, string field)
+        {
+            return Ui.Get<Control>(page, field).Text;
+        }
+
+        protected static bool[] Checked(Form page, params string[] boxes)
+        {
+            return Array.ConvertAll(boxes, box => Ui.Get<CheckBox>(page, box).Checked);
+        }
+
+        /// <summary>
         /// Installs as a user would: Car Quote with the client's settings, into folder.
         /// </summary>
         protected void Install(Dialogs dialogs, string folder)
         {
             dialogs.FileName = database;
-            var select = new stepSelectPackage(new Form());
-            select.Show();
-            Ui.Get<RadioButton>(select, "carQuote").Checked = true;
-            Ui.Click(select, "next");
-            var other = Ui.Page<stepOther>();
+            var other = Choose<stepOther>("carQuote");
             Ui.Click(other, "databaseBrowse");
             Ui.Click(other, "next");
             var output = Ui.Page<stepOutputSelection>();
@@ -94,7 +114,6 @@ namespace IxnoBex.Tests
 
         public void Dispose()
         {
-            service.Close();
             Registry.LocalMachine.DeleteSubKeyTree("SOFTWARE\\BrilaVel", false);
             Environment.CurrentDirectory = tempRoot;
             Directory.Delete(dir, true);
