@@ -78,10 +78,14 @@ namespace IxnoBex
             }
             catch (System.Exception) { }
 
-            // Status throws if no service named BrilaVel is installed.
+            // Status throws if no service named BrilaVel is installed, and always under Mono,
+            // which has no service manager; the removal then goes on without stopping one.
             var sc = new System.ServiceProcess.ServiceController("BrilaVel");
+            bool running = false;
+            try { running = sc.Status == System.ServiceProcess.ServiceControllerStatus.Running; }
+            catch (System.Exception) { }
 
-            if(sc.Status == System.ServiceProcess.ServiceControllerStatus.Running)
+            if(running)
             {
                 sc.Stop();
                 // Stop only requests the stop; the wait lets the process exit before its files are
@@ -111,9 +115,9 @@ namespace IxnoBex
             if (!string.IsNullOrEmpty(installPath))
             {
                 DirectoryInfo currentInstallDir = new DirectoryInfo(installPath);
-                // uninstall.bat is started without waiting, so the folder delete below can run
-                // while the script is still going.
-                System.Diagnostics.Process.Start("cmd.exe", " /C \"" + Path.Combine(currentInstallDir.FullName, "uninstall.bat") + "\"");
+                // uninstall.bat lives in the folder, so it runs to its end before the folder is
+                // deleted.
+                System.Diagnostics.Process.Start("cmd.exe", " /C \"" + Path.Combine(currentInstallDir.FullName, "uninstall.bat") + "\"").WaitForExit();
 
                 if (currentInstallDir.Exists)
                     currentInstallDir.Delete(true);

@@ -43,8 +43,6 @@ namespace IxnoBex.Tests
 
         protected WizardTest()
         {
-            foreach (FieldInfo field in typeof(Controller).GetFields())
-                field.SetValue(null, field.FieldType == typeof(bool) ? (object)false : "");
             Registry.LocalMachine.DeleteSubKeyTree("SOFTWARE\\BrilaVel", false);
 
             Directory.CreateDirectory(dir);
@@ -53,12 +51,22 @@ namespace IxnoBex.Tests
             Environment.CurrentDirectory = dir;
             // uninstall.bat leaves its trace there.
             Environment.SetEnvironmentVariable("TMPDIR", dir);
-            Controller.ReadConfig();
+            NewRun();
 
             database = Path.Combine(dir, "quotes.mdb");
             File.WriteAllText(database, "");
             images = Directory.CreateDirectory(Path.Combine(dir, "images")).FullName;
             SaveClient("\"C\",\"XY\"");
+        }
+
+        /// <summary>
+        /// The program's state as a new run of it starts.
+        /// </summary>
+        protected static void NewRun()
+        {
+            foreach (FieldInfo field in typeof(Controller).GetFields())
+                field.SetValue(null, field.FieldType == typeof(bool) ? (object)false : "");
+            Controller.ReadConfig();
         }
 
         protected void SaveClient(string files)
