@@ -41,6 +41,8 @@ namespace IxnoBex
         private void stepAction_FormClosing(object sender, FormClosingEventArgs e)
         {
             this.cancel_Click(sender, e);
+            if (!Controller.closing)
+                e.Cancel = true;
         }
 
         private void back_Click(object sender, EventArgs e)

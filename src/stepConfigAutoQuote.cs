@@ -88,6 +88,8 @@ namespace IxnoBex
         private void stepConfigAutoQuote_FormClosing(object sender, FormClosingEventArgs e)
         {
             cancel_Click(sender, e);
+            if (!Controller.closing)
+                e.Cancel = true;
         }
 
         private void next_Click(object sender, EventArgs e)

@@ -80,12 +80,14 @@ namespace IxnoBex
         }
 
         /// <summary>
-        /// Closing the window goes through the same confirmation as Cancel, but the close itself is
-        /// not cancelled when the user answers No.
+        /// Closing the window goes through the same confirmation as Cancel; answering No keeps the
+        /// page open.
         /// </summary>
         private void stepConfigPPG_FormClosing(object sender, FormClosingEventArgs e)
         {
             cancel_Click(sender, e);
+            if (!Controller.closing)
+                e.Cancel = true;
         }
 
         private void next_Click(object sender, EventArgs e)

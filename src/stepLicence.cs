@@ -18,7 +18,7 @@ namespace IxnoBex
         }
 
         /// <summary>
-        /// Next stays disabled until the agree option changes, so the licence must be accepted
+        /// Next stays disabled until the agree option is chosen, so the licence must be accepted
         /// before the wizard moves on.
         /// </summary>
         private void stepLicence_Load(object sender, EventArgs e)
@@ -85,20 +85,22 @@ namespace IxnoBex
         }
 
         /// <summary>
-        /// Fires for both checking and unchecking, so Next is never disabled again once agree has
-        /// changed.
+        /// Fires for both checking and unchecking, so Next follows the agree option.
         /// </summary>
         private void agree_CheckedChanged(object sender, EventArgs e)
         {
-            this.next.Enabled = true;
+            this.next.Enabled = agree.Checked;
         }
 
         /// <summary>
-        /// Closing the window goes through the same confirm-and-exit path as Cancel.
+        /// Closing the window goes through the same confirm-and-exit path as Cancel; answering No
+        /// keeps the page open.
         /// </summary>
         private void stepLicence_FormClosing(object sender, FormClosingEventArgs e)
         {
             this.cancel_Click(sender, e);
+            if (!Controller.closing)
+                e.Cancel = true;
         }
 
 
