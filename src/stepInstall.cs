@@ -11,7 +11,6 @@ namespace IxnoBex
     public partial class stepInstall : BaseLayout
     {
         private Form prev = null;
-        private stepFinish finish = null;
 
         public stepInstall(Form prev)
         {
@@ -36,10 +35,8 @@ namespace IxnoBex
 
         public void threadCompleted()
         {
-            if (finish == null)
-                finish = new stepFinish(this);
             this.Hide();
-            finish.Show();
+            new stepFinish(this).Show();
         }
 
         private void cancel_Click(object sender, EventArgs e)

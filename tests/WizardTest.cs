@@ -24,7 +24,7 @@ namespace IxnoBex.Tests
         static readonly string programDir = AppDomain.CurrentDomain.BaseDirectory;
 
         // One stand-in serves all tests; each writes the client's settings anew.
-        protected static readonly string dataFile = Path.Combine(tempRoot, "brilavel-test-clients.txt");
+        static readonly string dataFile = Path.Combine(tempRoot, "brilavel-test-clients.txt");
         static readonly ServiceHost service = ClientSettingsService.Open(dataFile);
 
         protected readonly string dir = Path.Combine(tempRoot, "brilavel-test-" + Guid.NewGuid().ToString("N"));
