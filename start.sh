@@ -8,6 +8,8 @@ dotnet build "$root/BrilaVelSetup.slnx" -nologo -v q
 # The stand-in's seeded settings name these; the configuration pages need the database to exist.
 mkdir -p /tmp/brilavel/images
 touch /tmp/brilavel/quotes.mdb
+# Mono's file dialog opens in the home's Desktop folder and cannot pick a file where it is missing.
+mkdir -p "$HOME/Desktop"
 # Mono resolves the installer's backslash paths ("Package\\") with MONO_IOMAP.
 export MONO_IOMAP=all PATH="$root/stubs/cmd:$PATH"
 mono "$root/stubs/BrilaVelService/bin/Debug/net48/BrilaVelService.exe" &

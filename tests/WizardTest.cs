@@ -39,6 +39,8 @@ namespace IxnoBex.Tests
             // the program's own when it runs; under the test host it is made so.
             mono_runtime_set_main_args(1, new[] { Path.Combine(programDir, "IxnoBex.exe") });
             Environment.SetEnvironmentVariable("PATH", Path.Combine(programDir, "cmd") + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            // Mono's file dialog opens in the home's Desktop folder and cannot pick a file where it is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
         }
 
         protected WizardTest()
