@@ -30,23 +30,23 @@ namespace IxnoBex
         public static string files = "";
 
         /// <summary>
-        /// config.txt must hold one line of exactly three '|'-separated fields: name|email|id. Any
-        /// other count throws.
+        /// config.txt, beside the executable, must hold one line of exactly three '|'-separated
+        /// fields: name|email|id. Any other count throws.
         /// </summary>
         public static void ReadConfig()
         {
 
-            StreamReader reader = new StreamReader(new FileStream("config.txt", FileMode.Open));
-            var items = reader.ReadLine().Split('|').ToList();
+            using (StreamReader reader = new StreamReader(new FileStream(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "config.txt"), FileMode.Open)))
+            {
+                var items = reader.ReadLine().Split('|').ToList();
 
-            if (items.Count != 3)
-                throw new Exception("INVALID CONFIG");
+                if (items.Count != 3)
+                    throw new Exception("INVALID CONFIG");
 
-            clientName = items[0];
-            clientEmail = items[1];
-            clientId = items[2];
-
-            reader.Close();
+                clientName = items[0];
+                clientEmail = items[1];
+                clientId = items[2];
+            }
 
         }
     }

@@ -6,7 +6,7 @@ namespace IxnoBex
     static class Program
     {
         /// <summary>
-        /// Reads the client's config.txt from the working folder, then runs the wizard from its
+        /// Reads the client's config.txt beside the executable, then runs the wizard from its
         /// welcome page.
         /// </summary>
         [STAThread]

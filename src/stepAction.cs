@@ -72,11 +72,13 @@ namespace IxnoBex
             {
                 // The install path must be read before the BrilaVel key tree is deleted. Any
                 // registry failure leaves installPath empty and skips the folder removal below.
-                var sw = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE", true);
-                var key = sw.OpenSubKey("BrilaVel\\Install", true);
-                installPath = (string)key.GetValue("Path");
+                using (var sw = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE", true))
+                using (var key = sw.OpenSubKey("BrilaVel\\Install", true))
+                {
+                    installPath = (string)key.GetValue("Path");
 
-                sw.DeleteSubKeyTree("BrilaVel");
+                    sw.DeleteSubKeyTree("BrilaVel");
+                }
             }
             catch (System.Exception) { }
 

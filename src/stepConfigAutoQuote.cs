@@ -35,13 +35,14 @@ namespace IxnoBex
             checkboxW.Checked = checkBoxC.Checked = false;
             IxnoBex.SoapServer.brilavelPortTypeClient client = new IxnoBex.SoapServer.brilavelPortTypeClient();
             IxnoBex.SoapServer.ConfigData clientConfig = client.GetConfig(Controller.clientId);
+            client.Close();
            
             databaseText.Text = clientConfig.ConfigPath;
             imagesText.Text = clientConfig.ReserveSetting2;
-            startTimeText.Text = clientConfig.ConfigPeakStart.Replace(":", "").Substring(0, 4);
-            endTimeText.Text = clientConfig.ConfigPeakEnd.Replace(":", "").Substring(0, 4);
+            startTimeText.Text = clientConfig.ConfigPeakStart.Replace(":", "").PadRight(4).Substring(0, 4);
+            endTimeText.Text = clientConfig.ConfigPeakEnd.Replace(":", "").PadRight(4).Substring(0, 4);
             string excludes = clientConfig.ReserveSetting1;
-            List<string> excludeItems = excludes.Split(',').ToList();
+            List<string> excludeItems = excludes.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList();
             int customOptions = 0;
             for (int i = 0; i < excludeItems.Count; i++)
             {
@@ -119,6 +120,7 @@ namespace IxnoBex
 
         private void validateNextButton()
         {
+            next.Enabled = false;
             if (databaseText.Text == "" || !startTimeText.MaskCompleted || !endTimeText.MaskCompleted)
                 return;
             FileInfo dbFile = new FileInfo(databaseText.Text);

@@ -125,7 +125,7 @@ namespace IxnoBex
             this.endTimeText.TabIndex = 16;
             this.endTimeText.Text = "1700";
             this.endTimeText.ValidatingType = typeof(System.DateTime);
-            this.endTimeText.MaskInputRejected += new System.Windows.Forms.MaskInputRejectedEventHandler(this.endTimeText_MaskInputRejected);
+            this.endTimeText.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.endTimeText_TypeValidationCompleted);
             // 
             // businessHoursLabel
             // 

@@ -131,13 +131,13 @@ namespace IxnoBex
 
         /// <summary>
         /// Enables Next once a database path names an existing file, both time masks are complete,
-        /// and the images path is empty or names an existing folder. It never disables Next again,
-        /// so a later invalid entry leaves it enabled.
+        /// and the images path is empty or names an existing folder, and disables it otherwise.
         /// </summary>
         private void validateNextButton()
         {
             DirectoryInfo dir;
             FileInfo file;
+            next.Enabled = false;
             if (databaseText.Text == "" || !startTimeText.MaskCompleted || !endTimeText.MaskCompleted)
                 return;
 
@@ -189,7 +189,7 @@ namespace IxnoBex
             validateNextButton();
         }
 
-        private void endTimeText_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
+        private void endTimeText_TypeValidationCompleted(object sender, TypeValidationEventArgs e)
         {
             validateNextButton();
         }
@@ -208,20 +208,21 @@ namespace IxnoBex
 
             SoapServer.brilavelPortTypeClient service = new SoapServer.brilavelPortTypeClient();
             SoapServer.ConfigData data = service.GetConfig(Controller.clientId);
+            service.Close();
 
             databaseText.Text = data.ConfigPath;
             imagesText.Text = data.ReserveSetting2;
             // The saved time is reduced to four digits to fit the "90:00" mask; for example
             // "07:30:00" becomes "073000" and then "0730". A saved value shorter than four digits
-            // after removing colons makes Substring throw.
-            startTimeText.Text = data.ConfigPeakStart.Replace(":", "").Substring(0,4);
-            endTimeText.Text = data.ConfigPeakEnd.Replace(":", "").Substring(0,4);
+            // is padded with blanks, which leave the field to fill.
+            startTimeText.Text = data.ConfigPeakStart.Replace(":", "").PadRight(4).Substring(0,4);
+            endTimeText.Text = data.ConfigPeakEnd.Replace(":", "").PadRight(4).Substring(0,4);
 
             List<string> files;
             // The saved list is comma-separated with each type in double quotes, the same format
             // next_Click writes; for example "\"PA\",\"SH\",\"XY\"" checks PA and SH and puts XY
             // into the first Other box.
-            files = data.ReserveSetting1.Split(',').ToList<string>();
+            files = data.ReserveSetting1.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList<string>();
 
             int otherCount = 0;
 

@@ -24,13 +24,10 @@ namespace IxnoBex
         private void stepLicence_Load(object sender, EventArgs e)
         {
             this.next.Enabled = false;
-            // licence.txt is opened relative to the current working directory, not the
-            // executable's folder.
-            StreamReader reader = new StreamReader(new FileStream("licence.txt", FileMode.Open));
-            // The file text goes through string.Format with no arguments, so a lone brace in the
-            // licence throws a FormatException.
-            licenceText.DocumentText = string.Format(reader.ReadToEnd());
-            reader.Close();
+            // licence.txt is opened in the executable's folder, whatever the working directory, and
+            // its text is shown as it is, braces of its HTML or CSS included.
+            using (StreamReader reader = new StreamReader(new FileStream(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "licence.txt"), FileMode.Open)))
+                licenceText.DocumentText = reader.ReadToEnd();
         }
 
         /// <summary>
@@ -63,6 +60,10 @@ namespace IxnoBex
             Microsoft.Win32.RegistryKey install = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE\\BrilaVel\\Install");
 
             var sameNameProcs = System.Diagnostics.Process.GetProcessesByName("BrilaVel").ToList();
+            // Only whether they exist counts, so the key and the processes are released at once.
+            if (install != null)
+                install.Close();
+            sameNameProcs.ForEach(p => p.Dispose());
 
             if (install != null || sameNameProcs.Count > 0)
             {

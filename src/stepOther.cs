@@ -30,11 +30,12 @@ namespace IxnoBex
 
             SoapServer.brilavelPortTypeClient client = new SoapServer.brilavelPortTypeClient();
             SoapServer.ConfigData clientConfig = client.GetConfig(Controller.clientId);
+            client.Close();
 
             databaseText.Text = clientConfig.ConfigPath;
             imagesText.Text = clientConfig.ReserveSetting2;
-            startTimeText.Text = clientConfig.ConfigPeakStart.Replace(":", "").Substring(0, 4);
-            endTimeText.Text = clientConfig.ConfigPeakEnd.Replace(":", "").Substring(0, 4);
+            startTimeText.Text = clientConfig.ConfigPeakStart.Replace(":", "").PadRight(4).Substring(0, 4);
+            endTimeText.Text = clientConfig.ConfigPeakEnd.Replace(":", "").PadRight(4).Substring(0, 4);
             files = clientConfig.ReserveSetting1;
 
             next.Enabled = false;
@@ -82,6 +83,7 @@ namespace IxnoBex
 
         private void validateNextButton()
         {
+            next.Enabled = false;
             if (databaseText.Text == "" || !startTimeText.MaskCompleted || !endTimeText.MaskCompleted)
                 return;
             if (!new FileInfo(databaseText.Text).Exists)

@@ -69,5 +69,31 @@ namespace IxnoBex.Tests
                 Assert.Equal("ZZ", Text(reloaded, "textOption1"));
             });
         }
+
+        /// <summary>
+        /// Each configuration page: a saved peak start too short for the time field leaves it to
+        /// fill; leaving a time field enables Next while both times are complete, and only then.
+        /// </summary>
+        [Theory]
+        [InlineData("autoQuote")]
+        [InlineData("ppgBusinessManager")]
+        [InlineData("carQuote")]
+        public void Next_follows_the_time_fields_from_an_empty_saved_start_time(string package)
+        {
+            SaveClient("\"C\"", "");
+            Ui.Run(() =>
+            {
+                var page = Choose<Form>(package);
+                var start = Ui.Get<MaskedTextBox>(page, "startTimeText");
+                Assert.False(start.MaskCompleted);
+                start.Text = "0730";
+                Ui.LeaveTimeField(Ui.Get<MaskedTextBox>(page, "endTimeText"));
+                Assert.True(Ui.Get<Button>(page, "next").Enabled);
+
+                start.Text = "07";
+                Ui.LeaveTimeField(start);
+                Assert.False(Ui.Get<Button>(page, "next").Enabled);
+            });
+        }
     }
 }

@@ -19,6 +19,13 @@ namespace IxnoBex.Tests
             });
         }
 
+        [Fact]
+        public void Licence_page_shows_the_licence_beside_the_program_braces_and_all()
+        {
+            WriteProgramFile("licence.txt", "<style>p { margin: 0 }</style><p>Terms</p>");
+            Ui.Run(() => new stepLicence(new Form()).Show());
+        }
+
         [Theory]
         [InlineData(typeof(stepLicence))]
         [InlineData(typeof(stepAction))]

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -16,7 +15,7 @@ namespace IxnoBex.Tests
         [Fact]
         public void Start_reads_the_config_and_leads_from_the_welcome_page_to_the_licence()
         {
-            File.WriteAllText("config.txt", "Panel Works|office@panel.example|1002\n");
+            WriteProgramFile("config.txt", "Panel Works|office@panel.example|1002\n");
             Ui.Run(() =>
             {
                 Exception error = null;
@@ -43,7 +42,7 @@ namespace IxnoBex.Tests
                     throw error;
             });
 
-            File.WriteAllText("config.txt", "Panel Works|1002\n");
+            WriteProgramFile("config.txt", "Panel Works|1002\n");
             var refused = Assert.Throws<TargetInvocationException>(() => Start());
             Assert.Equal("INVALID CONFIG", refused.InnerException.Message);
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -25,8 +26,13 @@ namespace IxnoBex.Tests
             {
                 // As the program's start sets it.
                 WindowsFormsSynchronizationContext.AutoInstall = false;
+                // An exception in a page's event handler fails the test, where Mono would show its
+                // error dialog and wait.
+                ThreadExceptionEventHandler failed = (s, e) => error = error ?? e.Exception;
+                Application.ThreadException += failed;
                 try { body(); }
-                catch (Exception e) { error = e; }
+                catch (Exception e) { error = error ?? e; }
+                Application.ThreadException -= failed;
                 Controller.closing = true;
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                     form.Dispose();
@@ -54,6 +60,17 @@ namespace IxnoBex.Tests
         public static T Page<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().Single(f => f.Visible);
+        }
+
+        /// <summary>
+        /// Raises the time field's TypeValidationCompleted, as Windows' MaskedTextBox does when the
+        /// user leaves the field; Mono's never raises it.
+        /// </summary>
+        public static void LeaveTimeField(MaskedTextBox field)
+        {
+            object key = typeof(MaskedTextBox).GetField("TypeValidationCompletedEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            var events = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(field);
+            ((TypeValidationEventHandler)events[key])?.Invoke(field, new TypeValidationEventArgs(typeof(DateTime), field.MaskCompleted, null, ""));
         }
 
         public static void WaitFor(Func<bool> condition)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -14,9 +15,10 @@ using Xunit;
 namespace IxnoBex.Tests
 {
     /// <summary>
-    /// What every test starts from: the program's state cleared, the program run from its own
-    /// folder with the stand-ins of stubs/, no earlier install, and the shipped client's settings
-    /// in the web-service stand-in, naming a database file and images folder that exist.
+    /// What every test starts from: the program's state cleared, the program run from a working
+    /// folder other than its own with the stand-ins of stubs/, no earlier install, and the shipped
+    /// client's settings in the web-service stand-in, naming a database file and images folder
+    /// that exist.
     /// </summary>
     public abstract class WizardTest : IDisposable
     {
@@ -29,6 +31,8 @@ namespace IxnoBex.Tests
 
         protected readonly string dir = Path.Combine(tempRoot, "brilavel-test-" + Guid.NewGuid().ToString("N"));
         protected readonly string database, images;
+        // The shipped text of each program file that a test rewrote, put back at Dispose.
+        readonly Dictionary<string, string> shipped = new Dictionary<string, string>();
 
         [DllImport("__Internal")]
         static extern int mono_runtime_set_main_args(int argc, string[] argv);
@@ -48,8 +52,6 @@ namespace IxnoBex.Tests
             Registry.LocalMachine.DeleteSubKeyTree("SOFTWARE\\BrilaVel", false);
 
             Directory.CreateDirectory(dir);
-            foreach (string file in new[] { "config.txt", "licence.txt" })
-                File.Copy(Path.Combine(programDir, file), Path.Combine(dir, file));
             Environment.CurrentDirectory = dir;
             // uninstall.bat leaves its trace there.
             Environment.SetEnvironmentVariable("TMPDIR", dir);
@@ -71,9 +73,20 @@ namespace IxnoBex.Tests
             Controller.ReadConfig();
         }
 
-        protected void SaveClient(string files)
+        protected void SaveClient(string files, string peakStart = "07:30:00")
         {
-            File.WriteAllText(dataFile, string.Join("\t", Controller.clientId, database, images, files, "07:30:00", "17:30:00", "AutoQuote", "2") + "\n");
+            File.WriteAllText(dataFile, string.Join("\t", Controller.clientId, database, images, files, peakStart, "17:30:00", "AutoQuote", "2") + "\n");
+        }
+
+        /// <summary>
+        /// Rewrites a file that ships beside the program, such as config.txt.
+        /// </summary>
+        protected void WriteProgramFile(string name, string text)
+        {
+            string path = Path.Combine(programDir, name);
+            if (!shipped.ContainsKey(path))
+                shipped[path] = File.ReadAllText(path);
+            File.WriteAllText(path, text);
         }
 
         /// <summary>
@@ -125,6 +138,8 @@ namespace IxnoBex.Tests
         public void Dispose()
         {
             Registry.LocalMachine.DeleteSubKeyTree("SOFTWARE\\BrilaVel", false);
+            foreach (var file in shipped)
+                File.WriteAllText(file.Key, file.Value);
             Environment.CurrentDirectory = tempRoot;
             Directory.Delete(dir, true);
         }
