@@ -196,15 +196,10 @@ namespace IxnoBex
 
         private void stepConfigPPG_Load(object sender, EventArgs e)
         {
-            CheckBox all = checkboxPA;
-            CheckBox brilavelv2 = checkboxNG;
-            // These are aliases of checkboxPA, checkboxNG and checkboxSH; all four standard boxes
-            // are cleared so that only part types present in the saved settings end up checked,
-            // overriding the designer default of all checked.
-            CheckBox brilavelv1 = checkboxSH;
-
-            brilavelv1.Checked = checkboxEX.Checked = false;
-            brilavelv2.Checked = all.Checked = false;
+            // All four standard boxes are cleared so that only part types present in the saved
+            // settings end up checked, overriding the designer default of all checked.
+            checkboxSH.Checked = checkboxEX.Checked = false;
+            checkboxNG.Checked = checkboxPA.Checked = false;
 
             SoapServer.brilavelPortTypeClient service = new SoapServer.brilavelPortTypeClient();
             SoapServer.ConfigData data = service.GetConfig(Controller.clientId);
