@@ -43,7 +43,7 @@ namespace IxnoBex
 
                     // Copying fills 0 to 0.9 of the bar; e.g. file 5 of 10 reports 0.45. The last
                     // 0.1 is set after registration.
-                    var progress = (float)((float)(i + 1) / (float)files.Count * 0.9f);
+                    var progress = (float)(i + 1) / files.Count * 0.9f;
                     owner.BeginInvoke(new setupProgressHandle(owner.threadUpdated), progress);
 
                     string destinationFile = destDirectory.FullName + "\\" + trimmedSource;
